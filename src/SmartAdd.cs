@@ -87,6 +87,7 @@ namespace zalnoTec
 		private ProgressBar progressBarScan;
 		private GroupBox groupBoxOutputOptions;
 		private Button buttonOutputCancel;
+		private Button buttonOpenTargetFolder;
 		private DataGridView PubDataGridView;
 		private bool AddedToList = false, CopyCanceled = false;
 		private string SelectedOutputDir;
@@ -188,6 +189,7 @@ namespace zalnoTec
             this.tabPageOutput = new System.Windows.Forms.TabPage();
             this.groupBoxOutputOptions = new System.Windows.Forms.GroupBox();
             this.buttonOutputCancel = new System.Windows.Forms.Button();
+            this.buttonOpenTargetFolder = new System.Windows.Forms.Button();
             this.buttonOutputCopy = new System.Windows.Forms.Button();
             this.buttonOutputAddToList = new System.Windows.Forms.Button();
             this.radioButtonAddToPortableMp3List = new System.Windows.Forms.RadioButton();
@@ -845,6 +847,7 @@ namespace zalnoTec
             // groupBoxOutputOptions
             // 
             this.groupBoxOutputOptions.Controls.Add(this.buttonOutputCancel);
+            this.groupBoxOutputOptions.Controls.Add(this.buttonOpenTargetFolder);
             this.groupBoxOutputOptions.Controls.Add(this.buttonOutputCopy);
             this.groupBoxOutputOptions.Controls.Add(this.buttonOutputAddToList);
             this.groupBoxOutputOptions.Controls.Add(this.radioButtonAddToPortableMp3List);
@@ -867,6 +870,16 @@ namespace zalnoTec
             this.buttonOutputCancel.Text = "Cancel";
             this.buttonOutputCancel.UseVisualStyleBackColor = true;
             this.buttonOutputCancel.Click += new System.EventHandler(this.buttonOutputCancel_Click);
+            // 
+            // buttonOpenTargetFolder
+            // 
+            this.buttonOpenTargetFolder.Location = new System.Drawing.Point(336, 155);
+            this.buttonOpenTargetFolder.Name = "buttonOpenTargetFolder";
+            this.buttonOpenTargetFolder.Size = new System.Drawing.Size(100, 23);
+            this.buttonOpenTargetFolder.TabIndex = 17;
+            this.buttonOpenTargetFolder.Text = "Open Folder";
+            this.buttonOpenTargetFolder.UseVisualStyleBackColor = true;
+            this.buttonOpenTargetFolder.Click += new System.EventHandler(this.buttonOpenTargetFolder_Click);
             // 
             // buttonOutputCopy
             // 

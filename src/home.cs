@@ -1456,6 +1456,13 @@ namespace zalnoTec
     //
     private void BitmapsTransparency()
    {
+      System.Windows.Forms.ButtonBase[] ImageButtons = {buttonAdd_Files, buttonSmartAdd, buttonDelete, buttonClear, buttonID3TagEditor, buttonDestination, buttonStart, buttonCancel};
+      foreach (System.Windows.Forms.ButtonBase ImageButton in ImageButtons)
+      {
+         // the lower left pixel's color becomes transparent in the whole bitmap
+         ((System.Drawing.Bitmap)ImageButton.Image).MakeTransparent();
+      }
+      ((System.Drawing.Bitmap)pictureBoxLogo.Image).MakeTransparent();
    }
 
     //
