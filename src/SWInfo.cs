@@ -13,6 +13,6 @@ namespace zalnoTec
         public static string LinkUpdate = "http://www.example.org/update";
         public static string ContactEmailWeldania = "mailto:info@example.org";
         public static string LinkLame = "https://lame.sourceforge.io/";
-        public static string LinkHundredMilesSoftware = "https://taglib.org/";
+        public static string LinkHundredMilesSoftware = "https://github.com/mono/taglib-sharp";
     }
 }

@@ -123,6 +123,18 @@ namespace zalnoTec.Tests
         }
 
         [Fact]
+        public void Mp3GetFileInfo_NamesTheMpegVersionAndLayer()
+        {
+            string Dir = TempDir();
+            Mp3FileInfo Info = new Mp3FileInfo();
+            Info.Mp3GetFileInfo(Mp3(Path.Combine(Dir, "mpeg1.mp3")));
+            Assert.Equal("MPEG1 - Layer3", Info.mp3MPEGLayer);
+            Info.Mp3GetFileInfo(Mp3(Path.Combine(Dir, "mpeg2.mp3"), "--resample 22.05"));
+            Assert.Equal("MPEG2 - Layer3", Info.mp3MPEGLayer);
+            Assert.Equal(22050, Info.mp3Frequency);
+        }
+
+        [Fact]
         public void IsMp3_RefusesAFileThatIsNoMpegAudio()
         {
             string Fake = Path.Combine(TempDir(), "fake.mp3");

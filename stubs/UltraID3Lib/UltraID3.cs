@@ -8,7 +8,8 @@ using ChannelMode = TagLib.Mpeg.ChannelMode;
 
 namespace HundredMilesSoftware.UltraID3Lib
 {
-    public enum MPEGLevel { MPEG1 = 1, MPEG2 = 2, MPEG25 = 3 }
+    // Numbered as TagLib numbers its MPEG versions.
+    public enum MPEGLevel { MPEG1 = 0, MPEG2 = 1, MPEG25 = 2 }
 
     public enum MPEGLayer { MPEGLayer1 = 1, MPEGLayer2 = 2, MPEGLayer3 = 3 }
 
