@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static zalnoTec.Tests.Helpers;
@@ -16,9 +17,9 @@ namespace zalnoTec.Tests
 
             Assert.EndsWith(" v" + SWInfo.Version, Form.Text);
             Assert.Equal(Target, Get<Label>(Form, "labelDestination").Text);
-            Assert.Equal(new object[] { "Low", "Medium", "Good (Recommended)", "High" }, Get<ComboBox>(Form, "comboBoxVBR").Items.Cast());
+            Assert.Equal(new object[] { "Low", "Medium", "Good (Recommended)", "High" }, Get<ComboBox>(Form, "comboBoxVBR").Items.Cast<object>());
             Assert.Equal("Good (Recommended)", Get<ComboBox>(Form, "comboBoxCBR").Text);
-            Assert.Equal(new object[] { "Mono", "Stereo", "JointStereo", "Auto (Recommended)" }, Get<ComboBox>(Form, "comboBoxMode").Items.Cast());
+            Assert.Equal(new object[] { "Mono", "Stereo", "JointStereo", "Auto (Recommended)" }, Get<ComboBox>(Form, "comboBoxMode").Items.Cast<object>());
             Assert.Equal("Auto (Recommended)", Get<ComboBox>(Form, "comboBoxMode").Text);
             Assert.Equal("Total Files: 0", Get<ToolStripStatusLabel>(Form, "toolStripStatusLabelTotalFiles").Text);
             Assert.StartsWith("Target Drive: ", Get<ToolStripStatusLabel>(Form, "labelTargetFreeSpace").Text);
@@ -118,16 +119,6 @@ namespace zalnoTec.Tests
             Dialog.Show();
             Assert.Equal(SWInfo.Version, Get<Label>(Dialog, "labelVersion").Text);
             Dialog.Close();
-        }
-    }
-
-    static class ItemsExtension
-    {
-        public static object[] Cast(this ComboBox.ObjectCollection Items)
-        {
-            object[] All = new object[Items.Count];
-            Items.CopyTo(All, 0);
-            return All;
         }
     }
 }
