@@ -66,7 +66,7 @@ namespace zalnoTec.Tests
         {
             string Source = TempDir(), Target = TempDir();
             Home Form = StartHome(Target);
-            Drop(Form, Wav(Path.Combine(Source, "long.wav"), 1, 8000, 16, 1200));
+            Drop(Form, Wav(Path.Combine(Source, "long.wav"), 1, 8000, 16, 2400));
             Click(Form, "buttonStart");
             Pump(() => Process.GetProcessesByName("lame").Length > 0 && File.Exists(Path.Combine(Target, "long.mp3")));
             string Chosen = TempDir();
@@ -74,7 +74,8 @@ namespace zalnoTec.Tests
 
             Form.Close();
 
-            Assert.Empty(Process.GetProcessesByName("lame"));
+            // The killed lame stays a zombie until the lame.exe stand-in's shell reaps it; unkilled, it runs for seconds.
+            Pump(() => Process.GetProcessesByName("lame").Length == 0, 1);
             Assert.False(File.Exists(Path.Combine(Target, "long.mp3")));
             using (Microsoft.Win32.RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\PortableMp3\Settings"))
                 Assert.Equal(Chosen, Key.GetValue("Destination_Path"));
