@@ -82,6 +82,22 @@ namespace zalnoTec.Tests
         }
 
         [Fact]
+        public void Start_ShowsLamesProgressAsAPlainTimeEvenFromATerminal()
+        {
+            string Source = TempDir(), Target = TempDir();
+            Environment.SetEnvironmentVariable("TERM", "xterm");
+            Home Form = StartHome(Target);
+            Drop(Form, Wav(Path.Combine(Source, "long.wav"), 1, 8000, 16, 1200));
+            Label ETA = Get<Label>(Form, "labelFileETA");
+
+            Click(Form, "buttonStart");
+            Pump(() => ETA.Text != "00:00:00");
+
+            Assert.Matches(@"^\d+:\d+:00$", ETA.Text);
+            Form.Close();
+        }
+
+        [Fact]
         public void ProcessCaller_RaisesEachLineThenCompleted()
         {
             Form Owner = new Form();
