@@ -388,13 +388,13 @@ namespace zalnoTec
 
 		/// <summary>
 		/// Returns the equivalent ID3v1 genre index when a ID3v2 genre string is passed (not case
-		/// sensitive). In case an not valid string is passed, 80 is returned.
+		/// sensitive). In case an not valid string is passed, 12 (Other) is returned.
 		/// </summary>
 		public static byte ID3TagV2GenreToV1Index(string ID3v2Genre)
 		{
-			// Same lookup as ValidID3v1Genre, except the fallback is 80 instead of 255. A null
+			// Same lookup as ValidID3v1Genre, except the fallback is 12 instead of 255. A null
 			// argument throws and is not caught here.
-			byte Result = 80; //Default value = Other
+			byte Result = 12; //Default value = Other
 
 			for (byte i = 0; i < ID3Global.ID3GenreV2.Length; i++)
 			{

@@ -66,10 +66,10 @@ namespace zalnoTec
             bool isVBR = false;
             UltraID3 Mp3_UltraId3 = new UltraID3();
             FileInfo Mp3_FileInfo = new FileInfo(Mp3_File);
-            Mp3_UltraId3.Read(Mp3_File);
 
             if (Mp3_FileInfo.Exists && IsMp3(Mp3_File) )
             {
+                Mp3_UltraId3.Read(Mp3_File);
                 //File
                 mp3FileFullPath = Mp3_FileInfo.FullName;
                 mp3FileName = Mp3_FileInfo.Name;

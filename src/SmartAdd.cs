@@ -1285,33 +1285,41 @@ namespace zalnoTec
 					// already being read is finished before the scan stops.
 					if (ScanCanceled)
 						break;
-					//-------------
-					foreach (string objFile in Directory.GetFiles(objDirectory, "*.mp3"))
+					// A folder that cannot be read is skipped, and the scan goes on with the next one.
+					try
 					{
 						//-------------
-						FileInfo ObjInfo = new FileInfo(objFile);
-						string Artist = Mp3FileInfo.Mp3GetArtist(ObjInfo.FullName);
-						string Genre = Mp3FileInfo.Mp3GetGenre(ObjInfo.FullName);
-						ID3Info AddItem = new ID3Info(ObjInfo.FullName, Artist, Genre, ObjInfo.Length);
-						ALScannedFiles.Add(AddItem);
-						if (!ExistsArtistInArrayList(AddItem))
+						foreach (string objFile in Directory.GetFiles(objDirectory, "*.mp3"))
 						{
-							ALID3Artists.Add(AddItem);
-							ScanTotalArtists++;
-						}
+							//-------------
+							FileInfo ObjInfo = new FileInfo(objFile);
+							string Artist = Mp3FileInfo.Mp3GetArtist(ObjInfo.FullName);
+							string Genre = Mp3FileInfo.Mp3GetGenre(ObjInfo.FullName);
+							ID3Info AddItem = new ID3Info(ObjInfo.FullName, Artist, Genre, ObjInfo.Length);
+							ALScannedFiles.Add(AddItem);
+							if (!ExistsArtistInArrayList(AddItem))
+							{
+								ALID3Artists.Add(AddItem);
+								ScanTotalArtists++;
+							}
 
-						if (!ExistsGenreInArrayList(AddItem))
-						{
-							ALID3Genres.Add(AddItem);
-							ScanTotalGenres++;
+							if (!ExistsGenreInArrayList(AddItem))
+							{
+								ALID3Genres.Add(AddItem);
+								ScanTotalGenres++;
+							}
+							ScanTotalFiles++;
+							ScanTotalSize += (ObjInfo.Length);
+							ScanStatus_Changer(ObjInfo.FullName, ScanTotalFiles.ToString(), ScanTotalSize.ToString(), ScanTotalArtists.ToString(), ScanTotalGenres.ToString());
 						}
-						ScanTotalFiles++;
-						ScanTotalSize += (ObjInfo.Length);
-						ScanStatus_Changer(ObjInfo.FullName, ScanTotalFiles.ToString(), ScanTotalSize.ToString(), ScanTotalArtists.ToString(), ScanTotalGenres.ToString());
+						//-------------
+						DirSearch(objDirectory);
+						//-------------
 					}
-					//-------------
-					DirSearch(objDirectory);
-					//-------------
+					catch
+					{
+
+					}
 				}
 			}
 			catch
@@ -1973,7 +1981,8 @@ namespace zalnoTec
 		private void buttonOutputCopy_Click(object sender, EventArgs e)
 		{
 			CopyCanceled = false;
-			folderBrowserDialogOutputFolderDirectory.ShowDialog();
+			if (folderBrowserDialogOutputFolderDirectory.ShowDialog() != DialogResult.OK)
+				return;
 			SelectedOutputDir = folderBrowserDialogOutputFolderDirectory.SelectedPath;
 			if (SelectedOutputDir != string.Empty)
 			{

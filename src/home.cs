@@ -1356,7 +1356,16 @@ namespace zalnoTec
     //
     private void SetSettingsRegistry()
    {
-      Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey, true);
+      if (Settings_DestinationPath != null) Settings_DestinationPath.Close();
+      try
+      {
+         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey, true);
+      }
+      catch (System.Security.SecurityException)
+      {
+         // without admin rights the machine-wide key opens for reading only.
+         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey);
+      }
       //if null then key SettingKey not exists, creating it.
       if (Settings_DestinationPath == null)
       {
@@ -1392,7 +1401,15 @@ namespace zalnoTec
     //
     private void GetSettingsRegistry()
    {
-      Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey, true);
+      if (Settings_DestinationPath != null) Settings_DestinationPath.Close();
+      try
+      {
+         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey, true);
+      }
+      catch (System.Security.SecurityException)
+      {
+         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey);
+      }
       if(Settings_DestinationPath != null)
       {
          if(Settings_DestinationPath.GetValue("Destination_Path") != null)
@@ -2068,6 +2085,7 @@ namespace zalnoTec
       {
          System.Windows.Forms.MessageBox.Show("E549: System error", "System error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
          this.Close();
+         return;
       }
       //set the input audio file and his fullname
       mFile = dataGridViewMediaFiles.Rows[dataGridRowIndex].Cells[ColumnFileName.Index].Value.ToString();
@@ -2076,7 +2094,7 @@ namespace zalnoTec
       
       // check for file set on list, check the extension for wav instead mp3 output.
       System.IO.FileInfo FileNametoSet = new System.IO.FileInfo(mFile);
-      if(FileNametoSet.Extension == ".wav")
+      if(FileNametoSet.Extension.ToLower() == ".wav")
       {
          mFile = mFile.Substring(0, mFile.Length - 3) + "mp3";
       }
@@ -2375,10 +2393,10 @@ namespace zalnoTec
     private void Quit_Program()
 {
       this.Dispose();
-      // stop all running lame processes and remove the unfinished output file
+      // while a job runs, stop all running lame processes and remove the unfinished output file
       Process[] AllLame = Process.GetProcessesByName("lame");
       int i = 0;
-      while (i < AllLame.GetLength(0))
+      while (Running && i < AllLame.GetLength(0))
       {
          try
          {
@@ -2396,6 +2414,7 @@ namespace zalnoTec
       try
       {
       Settings_DestinationPath.SetValue("Destination_Path", Destination_Path);
+      Settings_DestinationPath.Close();
       }
       catch
       {}

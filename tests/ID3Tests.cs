@@ -80,7 +80,7 @@ namespace zalnoTec.Tests
             Assert.Equal("Hip-Hop", ID3TagEdit.ValidID3v2Components.ValidID3v2Genre("HIP-HOP"));
             Assert.Equal("", ID3TagEdit.ValidID3v2Components.ValidID3v2Genre("Not A Genre"));
             Assert.Equal(8, ID3TagEdit.ID3TagV2GenreToV1Index("jazz"));
-            Assert.Equal(80, ID3TagEdit.ID3TagV2GenreToV1Index("Not A Genre"));
+            Assert.Equal(12, ID3TagEdit.ID3TagV2GenreToV1Index("Not A Genre"));
             Assert.Equal("Rock", ID3Global.ID3TagV1GenreToString(17));
             Assert.Throws<IndexOutOfRangeException>(() => ID3Global.ID3TagV1GenreToString(255));
         }
@@ -123,7 +123,7 @@ namespace zalnoTec.Tests
         }
 
         [Fact]
-        public void Mp3GetFileInfo_NamesTheMpegVersionAndLayer()
+        public void Mp3GetFileInfo_NamesTheMpegVersionAndLayerAndSkipsAMissingFile()
         {
             string Dir = TempDir();
             Mp3FileInfo Info = new Mp3FileInfo();
@@ -131,6 +131,10 @@ namespace zalnoTec.Tests
             Assert.Equal("MPEG1 - Layer3", Info.mp3MPEGLayer);
             Info.Mp3GetFileInfo(Mp3(Path.Combine(Dir, "mpeg2.mp3"), "--resample 22.05"));
             Assert.Equal("MPEG2 - Layer3", Info.mp3MPEGLayer);
+            Assert.Equal(22050, Info.mp3Frequency);
+
+            // A missing file leaves every field as the last file set it.
+            Info.Mp3GetFileInfo(Path.Combine(Dir, "missing.mp3"));
             Assert.Equal(22050, Info.mp3Frequency);
         }
 

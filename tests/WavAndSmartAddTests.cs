@@ -103,6 +103,58 @@ namespace zalnoTec.Tests
             Form.Close();
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")] static extern int mkdir(string Path, int Mode);
+
+        private static void Press(Form Dialog, string Button)
+        {
+            Dialog.Controls.OfType<Button>().Single(Each => Each.Text == Button).PerformClick();
+        }
+
+        [Fact]
+        public void Scan_GoesOnPastAFolderItCannotRead()
+        {
+            string Music = TempDir();
+            for (int i = 0; i < 6; i++)
+            {
+                // Under MONO_IOMAP a backslash in its name makes a folder unreadable, as an
+                // access-denied folder is on Windows.
+                mkdir(Path.Combine(Music, "locked\\" + i), Convert.ToInt32("755", 8));
+                Directory.CreateDirectory(Path.Combine(Music, "open" + i));
+                File.WriteAllBytes(Path.Combine(Music, "open" + i, i + ".mp3"), new byte[1024]);
+            }
+            Home Form = StartHome(TempDir());
+            SmartAdd Wizard = Scan(Form, Music);
+
+            Assert.Equal("6", Get<Label>(Wizard, "labelScanFiles").Text);
+            Wizard.Close();
+            Form.Close();
+        }
+
+        [Fact]
+        public void Copy_CopiesThePickedFilesAndNothingWhenTheFolderDialogIsCancelled()
+        {
+            string Music = TempDir(), Copies = TempDir();
+            File.WriteAllBytes(Path.Combine(Music, "a.mp3"), new byte[1024]);
+            Home Form = StartHome(TempDir());
+            SmartAdd Wizard = Scan(Form, Music);
+            Click(Wizard, "buttonModeNext");
+            Click(Wizard, "buttonSizeNext");
+            Get<RadioButton>(Wizard, "radioButtonCopyToTargetFolder").Checked = true;
+            // The folder the dialog opens on, as an earlier choice in it leaves it.
+            Get<FolderBrowserDialog>(Wizard, "folderBrowserDialogOutputFolderDirectory").SelectedPath = Copies;
+
+            CloseWhenShown<Form>(Dialog => Press(Dialog, "OK"));
+            Click(Wizard, "buttonOutputCopy");
+            Assert.Equal(1024, new FileInfo(Path.Combine(Copies, "a.mp3")).Length);
+
+            File.WriteAllText(Path.Combine(Copies, "a.mp3"), "kept");
+            CloseWhenShown<Form>(Dialog => Press(Dialog, "Cancel"));
+            Click(Wizard, "buttonOutputCopy");
+            Assert.Equal("kept", File.ReadAllText(Path.Combine(Copies, "a.mp3")));
+            Wizard.Close();
+            Form.Close();
+        }
+
         [Fact]
         public void RandomSize_PicksUntilTheLimitIsReachedOrPassedByOneFile()
         {
