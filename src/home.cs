@@ -1352,9 +1352,10 @@ namespace zalnoTec
     //
     //#############################################
     //
-    // This function sets destination path on registry if path was not created previusly.
+    // This function opens the settings key, closing the one opened before; without admin rights
+    // the machine-wide key opens for reading only.
     //
-    private void SetSettingsRegistry()
+    private void OpenSettingsRegistry()
    {
       if (Settings_DestinationPath != null) Settings_DestinationPath.Close();
       try
@@ -1363,9 +1364,16 @@ namespace zalnoTec
       }
       catch (System.Security.SecurityException)
       {
-         // without admin rights the machine-wide key opens for reading only.
          Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey);
       }
+   }
+
+    //
+    // This function sets destination path on registry if path was not created previusly.
+    //
+    private void SetSettingsRegistry()
+   {
+      OpenSettingsRegistry();
       //if null then key SettingKey not exists, creating it.
       if (Settings_DestinationPath == null)
       {
@@ -1401,15 +1409,7 @@ namespace zalnoTec
     //
     private void GetSettingsRegistry()
    {
-      if (Settings_DestinationPath != null) Settings_DestinationPath.Close();
-      try
-      {
-         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey, true);
-      }
-      catch (System.Security.SecurityException)
-      {
-         Settings_DestinationPath = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(SettingsKey);
-      }
+      OpenSettingsRegistry();
       if(Settings_DestinationPath != null)
       {
          if(Settings_DestinationPath.GetValue("Destination_Path") != null)
