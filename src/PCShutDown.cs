@@ -53,23 +53,22 @@ namespace zalnoTec
         /// ewx takes the EWX flags, which can be combined: EWX_SHUTDOWN | EWX_FORCE = 5, the same
         /// as EWX_FORCESHUTDOWN.
         /// </summary>
-        public static void LunchShutdown(int ewx)
+        public static void LaunchShutdown(int ewx)
         {
-            bool ok;
             TokPriv1Luid tp;
             IntPtr hproc = GetCurrentProcess();
             IntPtr htok = IntPtr.Zero;
-            ok = OpenProcessToken(hproc, TOKEN_ADJUST_PRIVILEGES | TOKEN_QUERY, ref htok);
+            OpenProcessToken(hproc, TOKEN_ADJUST_PRIVILEGES | TOKEN_QUERY, ref htok);
             // Count = 1 applies just this single shutdown privilege entry.
             tp.Count = 1;
             tp.Luid = 0;
             tp.Attr = SE_PRIVILEGE_ENABLED;
             // A null host looks the privilege up on the local system.
-            ok = LookupPrivilegeValue(null, SE_SHUTDOWN_NAME, ref tp.Luid);
-            ok = AdjustTokenPrivileges(htok, false, ref tp, 0, IntPtr.Zero, IntPtr.Zero);
+            LookupPrivilegeValue(null, SE_SHUTDOWN_NAME, ref tp.Luid);
+            AdjustTokenPrivileges(htok, false, ref tp, 0, IntPtr.Zero, IntPtr.Zero);
             // The privilege must be enabled in this token before this call, which needs it for
             // shutdown, reboot and power-off.
-            ok = ExitWindowsEx(ewx, 0);
+            ExitWindowsEx(ewx, 0);
         }
     }
 }

@@ -53,7 +53,7 @@ namespace zalnoTec
                 // Without this, the next tick would wrap the byte from 0 to 255 and start counting
                 // down again.
                 timerShutDown.Enabled = false;
-                PCShutDown.LunchShutdown(5); //5 seconds pause
+                PCShutDown.LaunchShutdown(PCShutDown.EWX_FORCESHUTDOWN);
             }
         }
 
