@@ -111,26 +111,24 @@ namespace zalnoTec
             /// </summary>
             public static short? ValidID3v1Year(string Year)
             {
-                UltraID3 u = new UltraID3();
-
-                short? Yearindefinitely = null;
+                short? ValidYear = null;
                 
                 try
                 {
                     // short.Parse allows surrounding whitespace and a sign. "2012" gives 2012 and
                     // "999" gives null, while "40000", "abc" or null throw and end up null through
                     // the catch.
-                    Yearindefinitely = short.Parse(Year); //Parse the year by short
+                    ValidYear = short.Parse(Year); //Parse the year by short
 
-                    if (Yearindefinitely >= 1000)
-                        Yearindefinitely = short.Parse(Year);
+                    if (ValidYear >= 1000)
+                        ValidYear = short.Parse(Year);
                     else
-                        Yearindefinitely = null;
+                        ValidYear = null;
                     
                 }
-                catch { Yearindefinitely = null; }
+                catch { ValidYear = null; }
             
-                return Yearindefinitely;
+                return ValidYear;
             }
 
             /// <summary>
@@ -139,17 +137,17 @@ namespace zalnoTec
             /// </summary>
             public static byte? ValidID3v1TrackNumber(string TrackNumber)
             {
-                byte? TrackNumberindefinitely;
+                byte? ValidTrackNumber;
 
                 try
                 {
                     // Accepts 0 to 255, so "7" gives 7 and "0" gives 0. Input such as "256", "-1",
                     // "3/12" or null throws and yields null.
-                    TrackNumberindefinitely = byte.Parse(TrackNumber);
+                    ValidTrackNumber = byte.Parse(TrackNumber);
                 }
-                catch { TrackNumberindefinitely = null; }
+                catch { ValidTrackNumber = null; }
 
-                return TrackNumberindefinitely;
+                return ValidTrackNumber;
             }
         }
 
@@ -249,25 +247,23 @@ namespace zalnoTec
             /// </summary>
             public static short? ValidID3v2Year(string Year)
             {
-                UltraID3 u = new UltraID3();
-
-                short? Yearindefinitely = null;
+                short? ValidYear = null;
 
                 try
                 {
                     // Same rule as ValidID3v1Year: values from 1000 to 32767 pass, and anything
                     // lower or unparsable gives null.
-                    Yearindefinitely = short.Parse(Year); //Parse the year by short
+                    ValidYear = short.Parse(Year); //Parse the year by short
 
-                    if (Yearindefinitely >= 1000)
-                        Yearindefinitely = short.Parse(Year);
+                    if (ValidYear >= 1000)
+                        ValidYear = short.Parse(Year);
                     else
-                        Yearindefinitely = null;
+                        ValidYear = null;
 
                 }
-                catch { Yearindefinitely = null; }
+                catch { ValidYear = null; }
 
-                return Yearindefinitely;
+                return ValidYear;
             }
 
             /// <summary>
@@ -276,16 +272,16 @@ namespace zalnoTec
             /// </summary>
             public static byte? ValidID3v2TrackNumber(string TrackNumber)
             {
-                byte? TrackNumberindefinitely;
+                byte? ValidTrackNumber;
 
                 try
                 {
                     // Same as ValidID3v1TrackNumber: 0 to 255 pass and any other input gives null.
-                    TrackNumberindefinitely = byte.Parse(TrackNumber);
+                    ValidTrackNumber = byte.Parse(TrackNumber);
                 }
-                catch { TrackNumberindefinitely = null; }
+                catch { ValidTrackNumber = null; }
 
-                return TrackNumberindefinitely;
+                return ValidTrackNumber;
             }
         }
 
@@ -374,7 +370,7 @@ namespace zalnoTec
                     u.ID3v23Tag.Genre = Genre; //Genre
                     u.ID3v23Tag.Year = Year; //Year
                     // Widening byte? to short? keeps null as null and 12 as 12.
-                    u.ID3v23Tag.TrackNum = (short?)TrackNumber; //Track number
+                    u.ID3v23Tag.TrackNum = TrackNumber; //Track number
 
                     u.Write(); //Update the mp3 file
                     Result = true; //success
