@@ -343,7 +343,7 @@ namespace zalnoTec
       this.dataGridViewMediaFiles.Size = new System.Drawing.Size(700, 430);
       this.dataGridViewMediaFiles.TabIndex = 12;
       this.dataGridViewMediaFiles.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dataGridViewMediaFiles_RowsAdded);
-      this.dataGridViewMediaFiles.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_Mp3_CellMouseDoubleClick);
+      this.dataGridViewMediaFiles.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewMediaFiles_CellMouseDoubleClick);
       this.dataGridViewMediaFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.dataGridViewMediaFiles_DragEnter);
       this.dataGridViewMediaFiles.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dataGridViewMediaFiles_RowsRemoved);
       this.dataGridViewMediaFiles.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dataGridViewMediaFiles_ColumnWidthChanged);
@@ -1608,7 +1608,7 @@ namespace zalnoTec
       bool IsCanceled = Canceled;
       int TotalNumAudioFiles = 0;
       int TotalNumWavFiles = 0;
-      int TotalNumNumFiles;
+      int TotalNumFiles;
       int TotalOutPutFilesExists = 0;
       int TotalOutPutFilesNotExists = 0;
       //total files
@@ -1667,13 +1667,13 @@ namespace zalnoTec
          OutPutRatio = new decimal(0);
       }
       //total files
-      TotalNumNumFiles = TotalNumAudioFiles + TotalNumWavFiles;
+      TotalNumFiles = TotalNumAudioFiles + TotalNumWavFiles;
       ClearOutputRows();
       
       //send to show stats function
       Stats StatsForm;
       StatsForm = new Stats();
-      StatsForm.SetStatus(IsCanceled,TotalNumAudioFiles.ToString(),TotalNumWavFiles.ToString(),TotalNumNumFiles.ToString(),TotalOutPutFilesExists.ToString(),TotalOutPutFilesNotExists.ToString(),InputFileSize.ToString(),OutPutFileSize.ToString(),OutPutRatio.ToString(),AutoShutDown);
+      StatsForm.SetStatus(IsCanceled,TotalNumAudioFiles.ToString(),TotalNumWavFiles.ToString(),TotalNumFiles.ToString(),TotalOutPutFilesExists.ToString(),TotalOutPutFilesNotExists.ToString(),InputFileSize.ToString(),OutPutFileSize.ToString(),OutPutRatio.ToString(),AutoShutDown);
       StatsForm.ShowDialog(this);
    }
 
@@ -1813,7 +1813,6 @@ namespace zalnoTec
       //
       try
       {
-         Mp3FileInfo BTagInfo = new Mp3FileInfo();
          ID3TagEdit.SetMp3ID3v1(sFilePath, ID3TagEdit.ValidID3v1Components.ValidID3v1Artist(Artist), ID3TagEdit.ValidID3v1Components.ValidID3v1Title(Title), ID3TagEdit.ValidID3v1Components.ValidID3v1Album(Album), ID3TagEdit.ValidID3v1Components.ValidID3v1Comments(Comments), ID3TagEdit.ValidID3v1Components.ValidID3v1Genre(Genre), ID3TagEdit.ValidID3v1Components.ValidID3v1Year(Year), ID3TagEdit.ValidID3v1Components.ValidID3v1TrackNumber(TrackNumber));
          ID3TagEdit.SetMp3ID3v2(sFilePath, ID3TagEdit.ValidID3v2Components.ValidID3v2Artist(Artist), ID3TagEdit.ValidID3v2Components.ValidID3v2Title(Title), ID3TagEdit.ValidID3v2Components.ValidID3v2Album(Album), ID3TagEdit.ValidID3v2Components.ValidID3v2Comments(Comments), ID3TagEdit.ValidID3v2Components.ValidID3v2Genre(Genre), ID3TagEdit.ValidID3v2Components.ValidID3v2Year(Year), ID3TagEdit.ValidID3v2Components.ValidID3v2TrackNumber(TrackNumber));
       }
@@ -1829,36 +1828,36 @@ namespace zalnoTec
     private void AddFileToDatagrid(string mediaFile)
 {
       System.Windows.Forms.Application.DoEvents();
-         Mp3FileInfo BTagInfo = new Mp3FileInfo();
-         WavFileInfo wtagInfo = new WavFileInfo();
+         Mp3FileInfo Mp3Info = new Mp3FileInfo();
+         WavFileInfo WavInfo = new WavFileInfo();
          System.Windows.Forms.DataGridViewRow dataGridViewRow = new System.Windows.Forms.DataGridViewRow();
       dataGridViewRow.CreateCells(dataGridViewMediaFiles);
       dataGridViewRow.Height = 18;
       //Try to stop unauthorize exceptions
-      if(BTagInfo.IsMp3(mediaFile))
+      if(Mp3Info.IsMp3(mediaFile))
       {
          
          try
          {
-            BTagInfo.Mp3GetFileInfo(mediaFile);
+            Mp3Info.Mp3GetFileInfo(mediaFile);
          }
          catch
          {}
-         dataGridViewRow.Cells[ColumnFileName.Index].Value = BTagInfo.mp3FileName;
-         dataGridViewRow.Cells[ColumnFileSize.Index].Value = BTagInfo.mp3FileSizeMega;
-         dataGridViewRow.Cells[ColumnFileDuration.Index].Value = BTagInfo.mp3StrLength;
-         dataGridViewRow.Cells[ColumnAudioBitRate.Index].Value = BTagInfo.mp3BitRate;
-         dataGridViewRow.Cells[ColumnAudioBitRateType.Index].Value = BTagInfo.mp3BitRateType;
-         dataGridViewRow.Cells[ColumnAudioFrequency.Index].Value = BTagInfo.mp3Frequency;
-         dataGridViewRow.Cells[ColumnAudioChannelMode.Index].Value = BTagInfo.mp3ChannelMode;
-         dataGridViewRow.Cells[ColumnFileFullPath.Index].Value = BTagInfo.mp3FileFullPath;
-         dataGridViewRow.Cells[ColumnID3Artist.Index].Value = BTagInfo.mp3ID3Tag_Artist;
-         dataGridViewRow.Cells[ColumnID3Title.Index].Value = BTagInfo.mp3ID3Tag_Title;
-         dataGridViewRow.Cells[ColumnID3Genre.Index].Value = BTagInfo.mp3ID3Tag_Genre;
-         dataGridViewRow.Cells[ColumnID3Year.Index].Value = BTagInfo.mp3ID3Tag_Year;
-         dataGridViewRow.Cells[ColumnID3Album.Index].Value = BTagInfo.mp3ID3Tag_Album;
-         dataGridViewRow.Cells[ColumnID3Comments.Index].Value = BTagInfo.mp3ID3Tag_Comments;
-         dataGridViewRow.Cells[ColumnID3TrackNumber.Index].Value = BTagInfo.mp3ID3Tag_TrackNumber;
+         dataGridViewRow.Cells[ColumnFileName.Index].Value = Mp3Info.mp3FileName;
+         dataGridViewRow.Cells[ColumnFileSize.Index].Value = Mp3Info.mp3FileSizeMega;
+         dataGridViewRow.Cells[ColumnFileDuration.Index].Value = Mp3Info.mp3StrLength;
+         dataGridViewRow.Cells[ColumnAudioBitRate.Index].Value = Mp3Info.mp3BitRate;
+         dataGridViewRow.Cells[ColumnAudioBitRateType.Index].Value = Mp3Info.mp3BitRateType;
+         dataGridViewRow.Cells[ColumnAudioFrequency.Index].Value = Mp3Info.mp3Frequency;
+         dataGridViewRow.Cells[ColumnAudioChannelMode.Index].Value = Mp3Info.mp3ChannelMode;
+         dataGridViewRow.Cells[ColumnFileFullPath.Index].Value = Mp3Info.mp3FileFullPath;
+         dataGridViewRow.Cells[ColumnID3Artist.Index].Value = Mp3Info.mp3ID3Tag_Artist;
+         dataGridViewRow.Cells[ColumnID3Title.Index].Value = Mp3Info.mp3ID3Tag_Title;
+         dataGridViewRow.Cells[ColumnID3Genre.Index].Value = Mp3Info.mp3ID3Tag_Genre;
+         dataGridViewRow.Cells[ColumnID3Year.Index].Value = Mp3Info.mp3ID3Tag_Year;
+         dataGridViewRow.Cells[ColumnID3Album.Index].Value = Mp3Info.mp3ID3Tag_Album;
+         dataGridViewRow.Cells[ColumnID3Comments.Index].Value = Mp3Info.mp3ID3Tag_Comments;
+         dataGridViewRow.Cells[ColumnID3TrackNumber.Index].Value = Mp3Info.mp3ID3Tag_TrackNumber;
          dataGridViewRow.Cells[ColumnFileType.Index].Value = "mp3";
          dataGridViewRow.Cells[ColumnOutputFileExists.Index].Value = String.Empty;
          dataGridViewRow.Cells[ColumnOutputFileFullPath.Index].Value = String.Empty;
@@ -1866,17 +1865,17 @@ namespace zalnoTec
          dataGridViewRow.Cells[ColumnOutputStatus.Index].Value = String.Empty;
          dataGridViewMediaFiles.Rows.Add(dataGridViewRow);
       }
-      if (wtagInfo.IsWav(mediaFile))
+      if (WavInfo.IsWav(mediaFile))
       {
-         wtagInfo.GetWavFileInfo(mediaFile);
-         dataGridViewRow.Cells[ColumnFileName.Index].Value = wtagInfo.wavFileName;
-         dataGridViewRow.Cells[ColumnFileSize.Index].Value = wtagInfo.wavFileSizeMega;
-         dataGridViewRow.Cells[ColumnFileDuration.Index].Value = wtagInfo.wavStrLength;
-         dataGridViewRow.Cells[ColumnAudioBitRate.Index].Value = wtagInfo.wavBitRate;
-         dataGridViewRow.Cells[ColumnAudioBitRateType.Index].Value = wtagInfo.wavBitsPerSample;
-         dataGridViewRow.Cells[ColumnAudioFrequency.Index].Value = wtagInfo.wavSampleRate;
-         dataGridViewRow.Cells[ColumnAudioChannelMode.Index].Value = wtagInfo.wavChannelMode;
-         dataGridViewRow.Cells[ColumnFileFullPath.Index].Value = wtagInfo.wavFilePath;
+         WavInfo.GetWavFileInfo(mediaFile);
+         dataGridViewRow.Cells[ColumnFileName.Index].Value = WavInfo.wavFileName;
+         dataGridViewRow.Cells[ColumnFileSize.Index].Value = WavInfo.wavFileSizeMega;
+         dataGridViewRow.Cells[ColumnFileDuration.Index].Value = WavInfo.wavStrLength;
+         dataGridViewRow.Cells[ColumnAudioBitRate.Index].Value = WavInfo.wavBitRate;
+         dataGridViewRow.Cells[ColumnAudioBitRateType.Index].Value = WavInfo.wavBitsPerSample;
+         dataGridViewRow.Cells[ColumnAudioFrequency.Index].Value = WavInfo.wavSampleRate;
+         dataGridViewRow.Cells[ColumnAudioChannelMode.Index].Value = WavInfo.wavChannelMode;
+         dataGridViewRow.Cells[ColumnFileFullPath.Index].Value = WavInfo.wavFilePath;
          dataGridViewRow.Cells[ColumnID3Artist.Index].Value = string.Empty;
          dataGridViewRow.Cells[ColumnID3Title.Index].Value = string.Empty;
          dataGridViewRow.Cells[ColumnID3Genre.Index].Value = string.Empty;
@@ -1929,17 +1928,17 @@ namespace zalnoTec
     //
     private void DeleteSelected()
    {
-      int slectedRows = dataGridViewMediaFiles.SelectedRows.Count;
+      int selectedRows = dataGridViewMediaFiles.SelectedRows.Count;
       int rowsInGrid = dataGridViewMediaFiles.Rows.Count;
       
       //if List rows count = selected rows count then clear all
-      if (slectedRows == rowsInGrid && slectedRows > 1)
+      if (selectedRows == rowsInGrid && selectedRows > 1)
       {
          Clear_Files();
       }
       else
       {
-         for(int iRowsSelected=0; iRowsSelected<slectedRows; iRowsSelected++)
+         for(int iRowsSelected=0; iRowsSelected<selectedRows; iRowsSelected++)
          {
             if(dataGridViewMediaFiles.SelectedRows.Count >0 && dataGridViewMediaFiles.SelectedRows[0].Index != dataGridViewMediaFiles.Rows.Count)
             {
@@ -1988,7 +1987,7 @@ namespace zalnoTec
     //
     // double click on a row opens the file
     //
-    private void dataGridView_Mp3_CellMouseDoubleClick(System.Object sender, DataGridViewCellMouseEventArgs e)
+    private void dataGridViewMediaFiles_CellMouseDoubleClick(System.Object sender, DataGridViewCellMouseEventArgs e)
 {
       //avoid no data rows errors.
       if(e.RowIndex > -1 && e.RowIndex < dataGridViewMediaFiles.Rows.Count)
@@ -2183,7 +2182,7 @@ namespace zalnoTec
          decimal MByte;
          decimal Percent;
          System.IO.FileInfo Mp3File = new System.IO.FileInfo(sOutPutFilePath);
-         mp3Size = (decimal)Mp3File.Length;
+         mp3Size = Mp3File.Length;
          
          try
          {
@@ -2682,10 +2681,9 @@ namespace zalnoTec
     //
     void updateToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
       {
-      string urlupdate = SWInfo.LinkUpdate;
       try
       {
-         System.Diagnostics.Process.Start(urlupdate);
+         System.Diagnostics.Process.Start(SWInfo.LinkUpdate);
       }
       catch
       {
