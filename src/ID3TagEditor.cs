@@ -129,11 +129,11 @@ namespace zalnoTec
         {
             FileInfo Mp3File = new FileInfo(Mp3FilePath);
 
-            UltraID3 ID3Info = new UltraID3();
-            ID3Info.Read(Mp3File.FullName);
-            textBoxMp3ID3v1Artist.Text = ID3Info.ID3v1Tag.Artist;
-            textBoxMp3ID3v1Title.Text = ID3Info.ID3v1Tag.Title;
-            textBoxMp3ID3v1Album.Text = ID3Info.ID3v1Tag.Album;
+            UltraID3 Mp3UltraId3 = new UltraID3();
+            Mp3UltraId3.Read(Mp3File.FullName);
+            textBoxMp3ID3v1Artist.Text = Mp3UltraId3.ID3v1Tag.Artist;
+            textBoxMp3ID3v1Title.Text = Mp3UltraId3.ID3v1Tag.Title;
+            textBoxMp3ID3v1Album.Text = Mp3UltraId3.ID3v1Tag.Album;
             // The genre is cleared first so that a failed lookup below leaves no genre from the
             // previous file.
             comboBoxMp3ID3v1Genre.SelectedIndex = -1;
@@ -141,12 +141,12 @@ namespace zalnoTec
             {
                 // The stored ID3v1 genre is turned into text before it is matched against the
                 // combo list. If the conversion throws, the genre stays blank.
-                comboBoxMp3ID3v1Genre.SelectedItem = ID3Global.ID3TagV1GenreToString(ID3Info.ID3v1Tag.Genre);
+                comboBoxMp3ID3v1Genre.SelectedItem = ID3Global.ID3TagV1GenreToString(Mp3UltraId3.ID3v1Tag.Genre);
             }
             catch { comboBoxMp3ID3v1Genre.SelectedIndex = -1; }
-            textBoxMp3ID3v1Comments.Text = ID3Info.ID3v1Tag.Comments;
-            textBoxMp3ID3v1Year.Text = ID3Info.ID3v1Tag.Year.ToString();
-            textBoxMp3ID3v1TrackNumber.Text = ID3Info.ID3v1Tag.TrackNum.ToString();
+            textBoxMp3ID3v1Comments.Text = Mp3UltraId3.ID3v1Tag.Comments;
+            textBoxMp3ID3v1Year.Text = Mp3UltraId3.ID3v1Tag.Year.ToString();
+            textBoxMp3ID3v1TrackNumber.Text = Mp3UltraId3.ID3v1Tag.TrackNum.ToString();
         }
 
         /// <summary>
@@ -156,22 +156,22 @@ namespace zalnoTec
         {
             FileInfo Mp3File = new FileInfo(Mp3FilePath);
 
-            UltraID3 ID3Info = new UltraID3();
-            ID3Info.Read(Mp3File.FullName);
-            textBoxMp3ID3v2Artist.Text = ID3Info.ID3v23Tag.Artist;
-            textBoxMp3ID3v2Title.Text = ID3Info.ID3v23Tag.Title;
-            textBoxMp3ID3v2Album.Text = ID3Info.ID3v23Tag.Album;
+            UltraID3 Mp3UltraId3 = new UltraID3();
+            Mp3UltraId3.Read(Mp3File.FullName);
+            textBoxMp3ID3v2Artist.Text = Mp3UltraId3.ID3v23Tag.Artist;
+            textBoxMp3ID3v2Title.Text = Mp3UltraId3.ID3v23Tag.Title;
+            textBoxMp3ID3v2Album.Text = Mp3UltraId3.ID3v23Tag.Album;
             comboBoxMp3ID3v2Genre.SelectedIndex = -1;
             try
             {
                 // The genre is title-cased so it can match an entry in the ID3v2 list. If it
                 // matches none, nothing is selected.
-                comboBoxMp3ID3v2Genre.SelectedItem = StringsGlobal.ToTitleCase(ID3Info.ID3v23Tag.Genre);
+                comboBoxMp3ID3v2Genre.SelectedItem = StringsGlobal.ToTitleCase(Mp3UltraId3.ID3v23Tag.Genre);
             }
             catch { comboBoxMp3ID3v2Genre.SelectedIndex = -1; }
-            textBoxMp3ID3v2Comments.Text = ID3Info.ID3v23Tag.Comments;
-            textBoxMp3ID3v2Year.Text = ID3Info.ID3v23Tag.Year.ToString();
-            textBoxMp3ID3v2TrackNumber.Text = ID3Info.ID3v23Tag.TrackNum.ToString();
+            textBoxMp3ID3v2Comments.Text = Mp3UltraId3.ID3v23Tag.Comments;
+            textBoxMp3ID3v2Year.Text = Mp3UltraId3.ID3v23Tag.Year.ToString();
+            textBoxMp3ID3v2TrackNumber.Text = Mp3UltraId3.ID3v23Tag.TrackNum.ToString();
         }
 
         /// <summary>
@@ -244,9 +244,9 @@ namespace zalnoTec
         {
             if (dataGridViewWavFiles.SelectedRows.Count == 0)
                 return;
-            string Mp3FilePath = dataGridViewWavFiles.SelectedRows[0].Cells[this.ColumnWavFilePath.Index].Value.ToString();
-            FileInfo Mp3File = new FileInfo(Mp3FilePath);
-            if (Mp3File.Exists)
+            string WavFilePath = dataGridViewWavFiles.SelectedRows[0].Cells[this.ColumnWavFilePath.Index].Value.ToString();
+            FileInfo WavFile = new FileInfo(WavFilePath);
+            if (WavFile.Exists)
             {
                 try
                 {
