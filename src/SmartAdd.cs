@@ -2204,12 +2204,12 @@ namespace zalnoTec
 						if (IsArtistOrGenreInSelected(objID3Info))
 						{
 							ALModeID3Files.Add(objID3Info);
-							FileInfo ObjID3Info = new FileInfo(objID3Info.ID3Path);
+							FileInfo ObjID3File = new FileInfo(objID3Info.ID3Path);
 							ID3ModeTotalFiles++;
 							// This size is read again from disk, not taken from the scanned
 							// ID3Size. A file that changed since the scan is counted at its
 							// current length.
-							ID3ModeTotalSize += ObjID3Info.Length;
+							ID3ModeTotalSize += ObjID3File.Length;
 						}
 					}
 					SizeStatus_Changer(ID3ModeTotalFiles, ID3ModeTotalSize);
@@ -2254,7 +2254,7 @@ namespace zalnoTec
 				for (int i = 0; i < listBoxSizeFiles.Items.Count; i++)
 				{
 					ID3Info ObjID3Info = (listBoxSizeFiles.Items[i] as ID3Info);
-					FinalSize += (decimal)ObjID3Info.ID3Size;
+					FinalSize += ObjID3Info.ID3Size;
 					ALFinalResults.Add(ObjID3Info);
 				}
 				labelFinalResults.Text = string.Format("Files: {0}, Size: {1} MB", ALFinalResults.Count, Math.Round(FinalSize / 1024 / 1024, 2));
